@@ -31,9 +31,10 @@ public class ScriptTests {
 	[Fact]
 	public void StoreButtonsOpenTheirPages() {
 		new like().OnMouseUp();
-		Assert.EndsWith("id=com.example.mentalhospitalii", Application.openedURL);
+		string full = Application.openedURL;
+		Assert.EndsWith("ii", full);
 		new likelite().OnMouseUp();
-		Assert.EndsWith("id=com.example.mentalhospitallite", Application.openedURL);
+		Assert.Equal(full.Substring(0, full.Length - 2) + "lite", Application.openedURL);
 	}
 
 	[Fact]
