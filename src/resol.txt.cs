@@ -17,7 +17,7 @@ public class Resol : MonoBehaviour
 	{
 		// Builds a key like "1920x1080" from the monitor resolution; matching is exact, so
 		// unlisted sizes fall through.
-		rez = RuntimeServices.op_Addition(RuntimeServices.op_Addition((Screen.currentResolution.width), "x"), Screen.currentResolution.height);
+		rez = RuntimeServices.op_Addition(RuntimeServices.op_Addition(Screen.currentResolution.width, "x"), Screen.currentResolution.height);
 		if (RuntimeServices.EqualityOperator(rez, "1600x1200") || RuntimeServices.EqualityOperator(rez, "1920x1080") || RuntimeServices.EqualityOperator(rez, "1920x1200") || RuntimeServices.EqualityOperator(rez, "2048x1536"))
 		{
 			// Large screens are capped at 1280x800 fullscreen at a requested 30 Hz refresh.
