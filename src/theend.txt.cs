@@ -15,7 +15,7 @@ public class theendrus : MonoBehaviour
 	/// Any collider entering this trigger loads the "endrus" scene; nothing checks which object it
 	/// was.
 	/// </summary>
-	public virtual void OnTriggerEnter(Collider tr)
+	public virtual void OnTriggerEnter(Collider other)
 	{
 		Application.LoadLevel("endrus");
 	}
